@@ -20,13 +20,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // Constructing the closed generic type makes the ahead-of-time compiler emit code for
             // StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>. A build without
             // a JIT cannot create that instantiation at run time.
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_StyleSheetorg_UnityEngine_UIElements_StyleSheet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The overload taking typed arguments is referenced so its body is compiled for these
             // type arguments as well.
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_StyleSheetorg_UnityEngine_UIElements_StyleSheet.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
             // A call with only a target binds to a different Invoke overload than the line above,
             // so both overloads get compiled for this instantiation.
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_StyleSheetorg_UnityEngine_UIElements_StyleSheet.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -45,9 +45,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The truth test takes a single operand, so this invoker has one UnityEngine.Object
             // parameter and a bool result. It is a separate instantiation from the two-operand one
             // used by the comparison stubs, and both must be referenced.
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -63,9 +63,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both operands are null, so == evaluates to true. The result is discarded because
             // only the reference to the operator matters.
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_ThemeStyleSheet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_ThemeStyleSheet.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_ThemeStyleSheet.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -78,9 +78,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_PanelTextSettingsorg_UnityEngine_UIElements_PanelTextSettings = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_PanelTextSettingsorg_UnityEngine_UIElements_PanelTextSettings.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_PanelTextSettingsorg_UnityEngine_UIElements_PanelTextSettings.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -92,9 +92,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -109,9 +109,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Null on both sides gives true. A destroyed object on one side and null on the other
             // would also compare equal under this overload.
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_PanelTextSettingsorg_UnityEngine_UIElements_PanelTextSettings = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_PanelTextSettingsorg_UnityEngine_UIElements_PanelTextSettings.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_PanelTextSettingsorg_UnityEngine_UIElements_PanelTextSettings.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VisualTreeAsseticorg_UnityEngine_UIElements_VisualTreeAsseti = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VisualTreeAsseticorg_UnityEngine_UIElements_VisualTreeAsseti.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VisualTreeAsseticorg_UnityEngine_UIElements_VisualTreeAsseti.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -139,9 +139,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -154,9 +154,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VisualTreeAsseticorg_UnityEngine_UIElements_VisualTreeAsseti = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VisualTreeAsseticorg_UnityEngine_UIElements_VisualTreeAsseti.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VisualTreeAsseticorg_UnityEngine_UIElements_VisualTreeAsseti.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -169,9 +169,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VectorImageorg_UnityEngine_UIElements_VectorImage = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VectorImageorg_UnityEngine_UIElements_VectorImage.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VectorImageorg_UnityEngine_UIElements_VectorImage.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -183,9 +183,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -198,9 +198,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VectorImageorg_UnityEngine_UIElements_VectorImage = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VectorImageorg_UnityEngine_UIElements_VectorImage.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_UIElements_VectorImageorg_UnityEngine_UIElements_VectorImage.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -213,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WheelColliderorg_UnityEngine_WheelCollider = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WheelColliderorg_UnityEngine_WheelCollider.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WheelColliderorg_UnityEngine_WheelCollider.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -227,9 +227,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -242,9 +242,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WheelColliderorg_UnityEngine_WheelCollider = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WheelColliderorg_UnityEngine_WheelCollider.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WheelColliderorg_UnityEngine_WheelCollider.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -256,9 +256,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoClipiorg_UnityEngine_Video_VideoClipi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoClipiorg_UnityEngine_Video_VideoClipi.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoClipiorg_UnityEngine_Video_VideoClipi.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -285,9 +285,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoClipiorg_UnityEngine_Video_VideoClipi = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoClipiorg_UnityEngine_Video_VideoClipi.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoClipiorg_UnityEngine_Video_VideoClipi.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -299,9 +299,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoPlayerorg_UnityEngine_Video_VideoPlayer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoPlayerorg_UnityEngine_Video_VideoPlayer.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoPlayerorg_UnityEngine_Video_VideoPlayer.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -328,9 +328,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoPlayerorg_UnityEngine_Video_VideoPlayer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoPlayerorg_UnityEngine_Video_VideoPlayer.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Video_VideoPlayerorg_UnityEngine_Video_VideoPlayer.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WindZoneiorg_UnityEngine_WindZonei = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WindZoneiorg_UnityEngine_WindZonei.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WindZoneiorg_UnityEngine_WindZonei.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WindZoneiorg_UnityEngine_WindZonei = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WindZoneiorg_UnityEngine_WindZonei.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WindZoneiorg_UnityEngine_WindZonei.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WindZoneiorg_UnityEngine_WindZonei = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WindZoneiorg_UnityEngine_WindZonei.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_WindZoneiorg_UnityEngine_WindZonei.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -400,9 +400,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -415,9 +415,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -444,9 +444,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -459,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_RayActivationorg_RayActivation.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -488,9 +488,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_HandAnimatorControlorg_HandAnimatorControl = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_HandAnimatorControlorg_HandAnimatorControl.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_HandAnimatorControlorg_HandAnimatorControl.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -517,9 +517,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_HandAnimatorControlorg_HandAnimatorControl = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_HandAnimatorControlorg_HandAnimatorControl.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_HandAnimatorControlorg_HandAnimatorControl.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -531,9 +531,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -561,9 +561,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -589,9 +589,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -603,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -632,9 +632,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -647,9 +647,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -661,9 +661,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -675,9 +675,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_ChooseLightCookieorg_ChooseLightCookie = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_ChooseLightCookieorg_ChooseLightCookie.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_ChooseLightCookieorg_ChooseLightCookie.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -690,9 +690,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_ChooseLightCookieorg_ChooseLightCookie = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_ChooseLightCookieorg_ChooseLightCookie.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_ChooseLightCookieorg_ChooseLightCookie.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -704,9 +704,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -719,9 +719,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_LightToggle__Sampleiorg_LightToggle__Samplei = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_LightToggle__Sampleiorg_LightToggle__Samplei.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_LightToggle__Sampleiorg_LightToggle__Samplei.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -734,9 +734,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_LightToggle__Sampleiorg_LightToggle__Samplei = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_LightToggle__Sampleiorg_LightToggle__Samplei.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_LightToggle__Sampleiorg_LightToggle__Samplei.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -748,9 +748,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -763,9 +763,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_EmissionMaterialDynamicCanvasColorChangeorg_EmissionMaterialDynamicCanvasColorChange = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_EmissionMaterialDynamicCanvasColorChangeorg_EmissionMaterialDynamicCanvasColorChange.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_EmissionMaterialDynamicCanvasColorChangeorg_EmissionMaterialDynamicCanvasColorChange.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -778,9 +778,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_EmissionMaterialDynamicCanvasColorChangeorg_EmissionMaterialDynamicCanvasColorChange = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_EmissionMaterialDynamicCanvasColorChangeorg_EmissionMaterialDynamicCanvasColorChange.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_EmissionMaterialDynamicCanvasColorChangeorg_EmissionMaterialDynamicCanvasColorChange.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -792,9 +792,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -807,9 +807,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -822,9 +822,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -836,9 +836,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object unityengine_objaect = null;
             var asbool = (bool) unityengine_objaect;
-            var funcUnityEngine_ObjectToStatic = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            funcUnityEngine_ObjectToStatic.Invoke(null, (UnityEngine.Object) unityengine_objaect);
-            funcUnityEngine_ObjectToStatic.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -850,9 +850,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -864,9 +864,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectleft = null;
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
-            var funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
-            funcopUnityEngine_ObjectUnityEngine_Objectboolorg_UnityEngine_Triggerorg_UnityEngine_Trigger.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null);
         }
     }
 }

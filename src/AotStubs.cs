@@ -37,16 +37,16 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
+            UnityEngine.Object unityengine_object = null;
             // A cast alone cannot stand as a statement, so its result is assigned. This reaches
             // UnityEngine.Object's implicit bool conversion, which gives false for null and for a
             // destroyed object. The operand is null here, so the result is false.
-            var asbool = (bool) unityengine_objaect;
+            var asbool = (bool) unityengine_object;
             // The truth test takes a single operand, so this invoker has one UnityEngine.Object
             // parameter and a bool result. It is a separate instantiation from the two-operand one
             // used by the comparison stubs, and both must be referenced.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -90,10 +90,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -137,10 +137,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -181,10 +181,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -225,10 +225,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_WheelCollider_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -268,10 +268,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Video_VideoClip_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -311,10 +311,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -355,10 +355,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_WindZone_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -398,10 +398,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ActivateGrabRay_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -442,10 +442,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ActivateTeleportationRay_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -486,10 +486,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void AnimateHandOnInput_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -529,10 +529,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void BodySocketInventory_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -573,10 +573,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ControllerManager_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -615,10 +615,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void BatteryPowerPickup_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -659,10 +659,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ChooseLightCookie_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -702,10 +702,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void ElectricTorchOnOff_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -746,10 +746,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void EmissionMaterialGlassTorchFadeOut_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -790,10 +790,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void MenuController_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -834,10 +834,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void RotateGameObject_op_Implicit()
         {
-            UnityEngine.Object unityengine_objaect = null;
-            var asbool = (bool) unityengine_objaect;
+            UnityEngine.Object unityengine_object = null;
+            var asbool = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objaect);
+            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
             invoker.Invoke(null);
         }
 

@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			// The explicit cast binds to UnityEngine.Object's conversion to bool. It gives false
 			// for null or destroyed objects and true otherwise, so a null o1 yields false.
 			var v1 = (System.Boolean) o1;
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void TMPro_TMP_Text_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_SpatialTracking_TrackedPoseDriver_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Experimental_XR_Interaction_BasePoseProvider_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -214,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_Button_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -278,7 +278,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_Graphic_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -312,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_Image_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_InputField_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -406,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_CanvasScaler_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -466,7 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -496,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -560,7 +560,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -590,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_LayoutElement_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -623,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_LayoutGroup_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
 		{
-			UnityEngine.Object o1 = default; System.Boolean o2 = default;
+			UnityEngine.Object o1 = default;
 			var v1 = (System.Boolean) o1;
 
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);

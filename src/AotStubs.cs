@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The overload taking typed arguments is referenced so its body is compiled for these
             // type arguments as well.
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             // A call with only a target binds to a different Invoke overload than the line above,
             // so both overloads get compiled for this instantiation.
             invoker.Invoke(null);
@@ -41,12 +41,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // A cast alone cannot stand as a statement, so its result is assigned. This reaches
             // UnityEngine.Object's implicit bool conversion, which gives false for null and for a
             // destroyed object. The operand is null here, so the result is false.
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             // The truth test takes a single operand, so this invoker has one UnityEngine.Object
             // parameter and a bool result. It is a separate instantiation from the two-operand one
             // used by the comparison stubs, and both must be referenced.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -64,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // only the reference to the operator matters.
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -79,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -91,9 +91,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // would also compare equal under this overload.
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -182,9 +182,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -214,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -226,9 +226,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WheelCollider_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -269,9 +269,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoClip_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -312,9 +312,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -356,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WindZone_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -399,9 +399,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ActivateGrabRay_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -416,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ActivateTeleportationRay_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -487,9 +487,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void AnimateHandOnInput_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -530,9 +530,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void BodySocketInventory_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -547,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -562,7 +562,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -574,9 +574,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ControllerManager_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -590,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -604,7 +604,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -616,9 +616,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void BatteryPowerPickup_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -660,9 +660,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ChooseLightCookie_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -676,7 +676,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -691,7 +691,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -703,9 +703,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ElectricTorchOnOff_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -720,7 +720,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -735,7 +735,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -747,9 +747,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EmissionMaterialGlassTorchFadeOut_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -764,7 +764,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -779,7 +779,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -791,9 +791,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void MenuController_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -808,7 +808,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -823,7 +823,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -835,9 +835,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void RotateGameObject_op_Implicit()
         {
             UnityEngine.Object unityengine_object = null;
-            var asbool = (bool) unityengine_object;
+            _ = (bool) unityengine_object;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_object);
+            invoker.Invoke(null, unityengine_object);
             invoker.Invoke(null);
         }
 
@@ -851,7 +851,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft == unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
 
@@ -865,7 +865,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityengine_objectright = null;
             if (unityengine_objectleft != unityengine_objectright) { }
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object) unityengine_objectleft, (UnityEngine.Object) unityengine_objectright);
+            invoker.Invoke(null, unityengine_objectleft, unityengine_objectright);
             invoker.Invoke(null);
         }
     }

@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
         /// <summary>
         /// Equality stub named for PanelTextSettings. It compiles against UnityEngine.Object's ==
-        /// because no narrower overload is declared in the shown code.
+        /// because both of its operands are typed as UnityEngine.Object.
         /// </summary>
         [Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()

@@ -35,7 +35,7 @@ namespace UnityEngine.Scripting
 	}
 }
 
-// src/AotStubs.4.cs imports these namespaces and uses nothing in them.
+// src/AotStubs.UI.EventSystems.cs imports these namespaces and uses nothing in them.
 namespace UnityEngine.UI
 {
 }
